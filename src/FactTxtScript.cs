@@ -154,12 +154,11 @@ public class FactTxtScript : MonoBehaviour
                 Debug.Log("Hi");
                 FactText111.text = "Climate scientists say that sand shortages is one of the greatest sustainability challenges of the 21st century";
             }
-            // Keep this bound equal to the highest numbered fact when adding one. Past the end, 26
-            // becomes 27 and is set to 1 here without touching the text, so the next advance shows
-            // fact 2.
-            if (fact > 26)
+            // Keep this bound equal to the highest numbered fact when adding one. After the last
+            // fact the counter goes back to 0, so the next advance shows fact 1 again.
+            if (fact >= 26)
             {
-                fact = 1;
+                fact = 0;
             }
         }
     }
