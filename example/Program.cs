@@ -31,11 +31,16 @@ public static class Program
         }
     }
 
+    /// <summary>
+    /// The scripts' own public methods: the buttons' clicks.
+    /// </summary>
+    private static readonly string[] Buttons = typeof(PLAYSCRIPT).Assembly.GetTypes()
+        .SelectMany(t => t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
+        .Select(m => m.Name).ToArray();
+
     private static void Run(string line)
     {
-        var buttons = typeof(PLAYSCRIPT).Assembly.GetTypes()
-            .SelectMany(t => t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly));
-        if (buttons.Any(m => m.Name == line))
+        if (Buttons.Contains(line))
         {
             if (!Click(line))
             {
