@@ -11,33 +11,30 @@ public class BuildingScript : MonoBehaviour
     /// </summary>
     void Update()
     {
+        BuildingTxt.text = "Not Building";
         if (Input.GetKey("r"))
         {
             BuildingTxt.text = "Building";
             // Stalls the whole frame for 50 ms; holding all four keys adds 200 ms per frame.
             Thread.Sleep(50);
-            BuildingTxt.text = "Not Building";
         }
 
         if (Input.GetKey("t"))
         {
             BuildingTxt.text = "Building";
             Thread.Sleep(50);
-            BuildingTxt.text = "Not Building";
         }
 
         if (Input.GetKey("y"))
         {
             BuildingTxt.text = "Building";
             Thread.Sleep(50);
-            BuildingTxt.text = "Not Building";
         }
 
         if (Input.GetKey("c"))
         {
             BuildingTxt.text = "Building";
             Thread.Sleep(50);
-            BuildingTxt.text = "Not Building";
         }
     }
 }

@@ -13,9 +13,8 @@ public class FactTxtScript : MonoBehaviour
 
     void Update()
     {
-        // GetKey is true on every frame Q is held, so the text advances once per frame and a brief
-        // press can skip several facts.
-        if (Input.GetKey("q"))
+        // GetKeyDown is true only on the frame Q goes down, so each press advances one fact.
+        if (Input.GetKeyDown("q"))
         {
             // Incremented before the checks, so from the default 0 the first press shows fact 1.
             fact++;

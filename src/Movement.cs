@@ -19,19 +19,18 @@ public class Movement : MonoBehaviour
         // seconds at 60 fps.
         money++;
 
-        if (Input.GetKey("e"))
+        if (Input.GetKeyDown("e"))
         {
-            if (workingonhouse = false)
+            if (workingonhouse == false)
             {
                 workingonhouse = true;
             }
-
-            if (workingonhouse = true)
+            else if (workingonhouse == true)
             {
                 workingonhouse = false;
             }
 
-            if (workingonhouse = true)
+            if (workingonhouse == true)
             {
                 Debug.Log(workingonhouse);
             }
@@ -39,7 +38,7 @@ public class Movement : MonoBehaviour
             Thread.Sleep(50);
         }
 
-        if (workingonhouse = true)
+        if (workingonhouse == true)
         {
 
             if (Input.GetKey("r"))

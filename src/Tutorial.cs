@@ -99,7 +99,7 @@ public Text TutorialTxt;
                 TutorialTxt.text="Welcome to Eco Skylines! You are a city planner and must make your community more sustainable! To begin use the keys W, A, S, and D to move and Z to stop, go over to your community on the left. Once you are at your community, press R, T, or Y to upgrade your first house (Requires 1000 funds).";
                 Tutorialcap0=1;
             }
-            if(foodlevel==2 || energylevel==2 || wastelevel==2 && Tutorialcap1==0)
+            if((foodlevel==2 || energylevel==2 || wastelevel==2) && Tutorialcap1==0)
             {
                 TutorialTxt.text="Nice job, You just added your first innovation! you can now continue adding innovations for the three catagories by pressing R, T, and Y to get them all to level 5. You can also press Q to get facts on climate change. (Press WASD to move and Z to stop)";
                 Tutorialcap1=1;

@@ -96,6 +96,22 @@ public class GameTests
     }
 
     [Fact]
+    public void ETogglesWorkOnTheHouseWhichMovementNeedsToBuy()
+    {
+        Load(3);
+        var movement = (Movement)Find("Movement").GetComponent<MonoBehaviour>();
+        Buy("r");
+        Assert.Equal(1, movement.wastelevel);
+        Frames(3, "e");
+        Assert.True(movement.workingonhouse);
+        Buy("r");
+        Assert.Equal(2, movement.wastelevel);
+        Frames(1);
+        Frames(1, "e");
+        Assert.False(movement.workingonhouse);
+    }
+
+    [Fact]
     public void UpgradeLabelNamesEachAddedItemAndFClearsIt()
     {
         Load(3);
@@ -137,15 +153,15 @@ public class GameTests
     }
 
     [Fact]
-    public void BuildingIndicatorShowsNotBuildingAfterABuildingKey()
+    public void BuildingIndicatorShowsBuildingWhileABuildingKeyIsHeld()
     {
+        Load(3);
         foreach (var key in new[] { "r", "t", "y", "c" })
         {
-            Load(3);
             Frames(1);
-            Assert.Equal("", Text("BuildingTxt"));
-            Frames(1, key);
             Assert.Equal("Not Building", Text("BuildingTxt"));
+            Frames(1, key);
+            Assert.Equal("Building", Text("BuildingTxt"));
         }
     }
 
@@ -230,14 +246,22 @@ public class GameTests
     public void EachQShowsTheNextFactAndWrapsToTheFirst()
     {
         Load(3);
-        Frames(1, "q");
+        Frames(3, "q");
         Assert.Equal(FirstFact, Text("FactText111"));
+        Frames(1);
         Frames(1, "q");
         Assert.Equal(SecondFact, Text("FactText111"));
-        Frames(24, "q");
+        for (var press = 0; press < 24; press++)
+        {
+            Frames(1);
+            Frames(1, "q");
+        }
+
         Assert.StartsWith("Climate scientists say that sand shortages", Text("FactText111"));
+        Frames(1);
         Frames(1, "q");
         Assert.Equal(FirstFact, Text("FactText111"));
+        Frames(1);
         Frames(1, "q");
         Assert.Equal(SecondFact, Text("FactText111"));
     }

@@ -69,7 +69,11 @@ namespace UnityEngine
 
         public static bool GetKeyDown(KeyCode key)
         {
-            var name = ((char)key).ToString();
+            return GetKeyDown(((char)key).ToString());
+        }
+
+        public static bool GetKeyDown(string name)
+        {
             return held.Contains(name) && !before.Contains(name);
         }
     }
