@@ -19,28 +19,6 @@ public class CommunityScript : MonoBehaviour
         // Income is one unit per frame, so at 60 fps saving the 10000 takes about 167 seconds.
         money++;
 
-        if (Input.GetKey("c"))
-        {
-            // The community needs all three levels at their cap of 5.
-            if (wastelevel == 5 && energylevel == 5 && foodlevel == 5)
-            {
-                if (money > 9999)
-                {
-                    // Moves before paying, so later presses with 10000 on hand still move it here.
-                    transform.position = newpos;
-                    money -= 10000;
-                    // Community is 1 after the first build, so every repeat is refunded.
-                    if (Community > 0)
-                    {
-                        money += 10000;
-                    }
-
-                    Community = 1;
-                    Thread.Sleep(50);
-                }
-            }
-
-        }
         if (Input.GetKey("r"))
         {
             // A purchase needs at least 1000; at the cap the level is clamped to 5 and the 1000
@@ -97,6 +75,29 @@ public class CommunityScript : MonoBehaviour
                 Debug.Log(money);
                 Thread.Sleep(50);
             }
+        }
+
+        if (Input.GetKey("c"))
+        {
+            // The community needs all three levels at their cap of 5.
+            if (wastelevel == 5 && energylevel == 5 && foodlevel == 5)
+            {
+                if (money > 9999)
+                {
+                    // Moves before paying, so later presses with 10000 on hand still move it here.
+                    transform.position = newpos;
+                    money -= 10000;
+                    // Community is 1 after the first build, so every repeat is refunded.
+                    if (Community > 0)
+                    {
+                        money += 10000;
+                    }
+
+                    Community = 1;
+                    Thread.Sleep(50);
+                }
+            }
+
         }
     }
 }

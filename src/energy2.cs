@@ -36,22 +36,6 @@ public class energy2 : MonoBehaviour
             }
         }
 
-        if (Input.GetKey("y"))
-        {
-            if (money > 999)
-            {
-                foodlevel++;
-                money -= 1000;
-
-                if (foodlevel > 5)
-                {
-                    foodlevel = 5;
-                    money += 1000;
-                }
-                Thread.Sleep(50);
-            }
-        }
-
         // Runs before the position check, so the move lands in the same frame as the purchase.
         if (Input.GetKey("t"))
         {
@@ -66,6 +50,22 @@ public class energy2 : MonoBehaviour
                     money += 1000;
                 }
 
+                Thread.Sleep(50);
+            }
+        }
+
+        if (Input.GetKey("y"))
+        {
+            if (money > 999)
+            {
+                foodlevel++;
+                money -= 1000;
+
+                if (foodlevel > 5)
+                {
+                    foodlevel = 5;
+                    money += 1000;
+                }
                 Thread.Sleep(50);
             }
         }

@@ -35,22 +35,6 @@ public class energy4 : MonoBehaviour
             }
         }
 
-        if (Input.GetKey("y"))
-        {
-            if (money > 999)
-            {
-                foodlevel++;
-                money -= 1000;
-
-                if (foodlevel > 5)
-                {
-                    foodlevel = 5;
-                    money += 1000;
-                }
-                Thread.Sleep(50);
-            }
-        }
-
         // Runs before the position check, so the move lands in the same frame as the purchase.
         if (Input.GetKey("t"))
         {
@@ -62,6 +46,22 @@ public class energy4 : MonoBehaviour
                 if (EnergyLevelForUI > 5)
                 {
                     EnergyLevelForUI = 5;
+                    money += 1000;
+                }
+                Thread.Sleep(50);
+            }
+        }
+
+        if (Input.GetKey("y"))
+        {
+            if (money > 999)
+            {
+                foodlevel++;
+                money -= 1000;
+
+                if (foodlevel > 5)
+                {
+                    foodlevel = 5;
                     money += 1000;
                 }
                 Thread.Sleep(50);

@@ -15,6 +15,17 @@ public class waste4 : MonoBehaviour
     void Update()
     {
         money++;
+        if (Input.GetKey("r") && money >999)
+        {
+            WasteLevelForUI++;
+            money-=1000;
+     if(WasteLevelForUI>5)
+        { WasteLevelForUI=5; 
+        money+=1000;}
+ 
+        System.Threading.Thread.Sleep(50);
+        
+        }
         if (Input.GetKey("t") && money >999)
         {
             energylevel++;
@@ -32,17 +43,6 @@ public class waste4 : MonoBehaviour
         { foodlevel=5; 
         money+=1000;}
     System.Threading.Thread.Sleep(50);
-        
-        }
-        if (Input.GetKey("r") && money >999)
-        {
-            WasteLevelForUI++;
-            money-=1000;
-     if(WasteLevelForUI>5)
-        { WasteLevelForUI=5; 
-        money+=1000;}
- 
-        System.Threading.Thread.Sleep(50);
         
         }
 

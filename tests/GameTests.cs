@@ -95,6 +95,39 @@ public class GameTests
         Assert.Equal((funds + 2).ToString(), Text("Money"));
     }
 
+    [Theory]
+    [InlineData("t", "r", "WasteLevelTxt")]
+    [InlineData("y", "r", "WasteLevelTxt")]
+    [InlineData("r", "t", "PowerLevelTxt")]
+    [InlineData("y", "t", "PowerLevelTxt")]
+    [InlineData("r", "y", "FoodLevelTxt")]
+    [InlineData("t", "y", "FoodLevelTxt")]
+    public void LevelLabelsGetTheRefundOfAnotherUpgradeAtItsCap(string capped, string key, string label)
+    {
+        Load(3);
+        Buy(string.Concat(System.Linq.Enumerable.Repeat(capped, 4)));
+        Frames(999);
+        Frames(1, capped);
+        Frames(1, key);
+        Assert.Equal("2", Text(label));
+    }
+
+    [Theory]
+    [InlineData("r", "t")]
+    [InlineData("t", "y")]
+    public void KeysHeldTogetherWithFundsForOneBuyTheFirstOfRTY(string first, string second)
+    {
+        Load(3);
+        Frames(1000);
+        Frames(1, first, second);
+        foreach (var (key, part, label) in new[] { ("r", "waste", "WasteLevelTxt"), ("t", "energy", "PowerLevelTxt"), ("y", "food", "FoodLevelTxt") })
+        {
+            var script = (dynamic)Find(part + "2").GetComponent<MonoBehaviour>();
+            Assert.Equal(key == first, script.newpos.Equals(script.transform.position));
+            Assert.Equal(key == first ? "2" : "1", Text(label));
+        }
+    }
+
     [Fact]
     public void ETogglesWorkOnTheHouseWhichMovementNeedsToBuy()
     {
@@ -279,8 +312,10 @@ public class GameTests
         Assert.Equal(start, community.transform.position);
         Assert.Equal("", Text("CompleteText"));
 
-        Buy("rrrrttttyyyy");
-        Frames(1, "c");
+        // Y and C together buy the last level first, then the community.
+        Buy("rrrrttttyyy");
+        Frames(11000);
+        Frames(1, "y", "c");
         Assert.Equal(community.newpos, community.transform.position);
         Assert.StartsWith("Congrats! You have made a Eco-Friendly community", Text("CompleteText"));
         Frames(1, "h");
