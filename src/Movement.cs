@@ -25,7 +25,7 @@ public class Movement : MonoBehaviour
             {
                 workingonhouse = true;
             }
-            else if (workingonhouse == true)
+            else
             {
                 workingonhouse = false;
             }
