@@ -51,7 +51,7 @@ public class Lightlevel : MonoBehaviour
         {SustainabilityLevel1+=20; wastelevelcap=1;}
         
      
-        // Blocks the main thread for 50 ms so a held key does not buy an upgrade every frame.
+        // Blocks the main thread for 50 ms, so a held key buys at most about 20 upgrades a second.
         System.Threading.Thread.Sleep(50);
         }
          if (Input.GetKey("t")&& money >999)
